@@ -39,7 +39,7 @@ namespace NorraZo.Tests {
 
         [Fact]
         public void RandomOfReachesEveryCategory() {
-            var relaxedOnly = Emotions.Desirable["RELAXED"].Except(Emotions.Desirable.Values.Take(8).SelectMany(list => list));
+            var relaxedOnly = Emotions.Desirable["RELAXED"].Except(Emotions.Desirable.Values.Take(8).SelectMany(list => list)).ToArray();
             var draws = Enumerable.Range(0, 300).Select(i => Emotions.RandomOf(Emotions.Desirable));
             Assert.Contains(draws, relaxedOnly.Contains);
             Assert.Contains(Emotions.RandomOf(Emotions.Undesirable), Emotions.Undesirable["ANGRY"]);
